@@ -1,0 +1,18 @@
+using ECore.Code;
+
+namespace ECore.Struct
+{
+    // 騎手変更情報レコード用の構造体
+    struct JV_JC
+    {
+        // 親行
+        internal KISYU_CHANGE parentInfo;
+
+        // データを構造体に格納
+        internal void SetData(EnumEncode encode)
+        {
+            // The whole record is one row read from offset 0.
+            parentInfo.SetData(0, encode);
+        }
+    }
+}

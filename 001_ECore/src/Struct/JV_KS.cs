@@ -1,0 +1,44 @@
+using ECore.Code;
+
+namespace ECore.Struct
+{
+    // 騎手データレコード　JV_KS用の構造体
+    struct JV_KS
+    {
+        // レコードから切り出す情報の行数
+        internal const int InfoCnt = 2;      // 騎手データレコードに含まれる成績データの行数
+
+        // レコードから切り出す情報の開始バイト数
+        internal const int StartByte = 1015;    // レコードから切り出す情報の開始バイト数
+
+        // レコードから切り出す情報の1Byte数
+        internal const int ByteSize = 1052;     // レコードから切り出す情報のByte数
+
+        // 親行
+        internal KISYU parentInfo;
+
+        // 行
+        internal KISYU_SEISEKI[] childInfo;
+
+        // 騎手情報を構造体に格納
+        internal void SetData(EnumEncode encode)
+        {
+            // InfoCnt is the last index, so three stat rows are read.
+            int i;
+
+            // レコード1行目の切り出し、＆配列に格納
+            parentInfo.SetData(0, encode);
+
+            // 配列の初期化
+            childInfo = new KISYU_SEISEKI[3];
+
+            // レコード2～3行目の切り出し、＆配列に格納
+            for (i = 0; i <= 2; i++)
+            {
+                childInfo[i] = new KISYU_SEISEKI();
+                // The rows start at bytes 1015, 2067 and 3119, and the row index is passed along.
+                childInfo[i].SetData((JV_KS.StartByte + (i * JV_KS.ByteSize)), ref parentInfo, i, encode);
+            }
+        }
+    }
+}

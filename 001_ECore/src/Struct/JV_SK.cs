@@ -1,0 +1,18 @@
+using ECore.Code;
+
+namespace ECore.Struct
+{
+    // 産駒マスタ用の構造体
+    struct JV_SK
+    {
+        // 親行
+        internal SANKU parentInfo;
+
+        // データを構造体に格納
+        internal void SetData(EnumEncode encode)
+        {
+            // レコード1行目の切り出し、＆配列に格納
+            parentInfo.SetData(0, encode);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using ECore.Code;
+using ECore.Util;
+
+namespace ECore.Struct
+{
+    /// <summary>
+    /// One ordered three-horse combination's trifecta odds.
+    /// </summary>
+    public struct ODDS_SANRENTAN
+    {
+/// <summary>
+/// データ作成年月日
+/// </summary>
+public string MakeDate;
+/// <summary>
+/// 年
+/// </summary>
+public string Year;
+/// <summary>
+/// 月日
+/// </summary>
+public string MonthDay;
+/// <summary>
+/// 競馬場コード
+/// </summary>
+public string JyoCD;
+/// <summary>
+/// 開催回[第N回]
+/// </summary>
+public string Kaiji;
+/// <summary>
+/// 開催日目[N日目]
+/// </summary>
+public string Nichiji;
+/// <summary>
+/// レース番号
+/// </summary>
+public string RaceNum;
+/// <summary>
+/// 組番
+/// </summary>
+public string Kumi;
+/// <summary>
+/// 三連単オッズ
+/// </summary>
+public string Odds;
+/// <summary>
+/// 三連単人気順
+/// </summary>
+public string Ninki;
+
+        /// <summary>
+        /// The header must be set first. start points at a 17-byte entry: 6-byte combination,
+        /// 7-byte odds, 4-byte rank, with wider odds and rank than the trio entry.
+        /// </summary>
+        internal void SetData(int start, ref ODDS_SANRENTAN_HEAD parent, EnumEncode encode)
+        {
+            MakeDate = parent.MakeDate;
+            Year = parent.Year;
+            MonthDay = parent.MonthDay;
+            JyoCD = parent.JyoCD;
+            Kaiji = parent.Kaiji;
+            Nichiji = parent.Nichiji;
+            RaceNum = parent.RaceNum;
+            Kumi = ECoreEncode.Conv(ref ECoreBuffer.byteBuff, start, 6, encode);
+            Odds = ECoreEncode.Conv(ref ECoreBuffer.byteBuff, start + 6, 7, encode);
+            Ninki = ECoreEncode.Conv(ref ECoreBuffer.byteBuff, start + 13, 4, encode);
+        }
+        /// <summary>
+        /// Key is the race key plus the ordered 6-byte combination code.
+        /// </summary>
+        public static string[] GetKeys()
+        {
+            return new string[] {"Year","JyoCD","Kaiji","Nichiji","RaceNum","Kumi",};
+        }
+    }
+}
