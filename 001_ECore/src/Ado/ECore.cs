@@ -1241,6 +1241,7 @@ namespace ECore.Code
 	/// </summary>
 	public enum EnumMode
 	{
+		MODE_NONE = 0,
 		MODE_NORMAL = 1,
         MODE_THISWEEK = 2,
         MODE_SETUP = 3,
@@ -1350,6 +1351,8 @@ namespace ECore.Code
 	//----------------------------------------------------------------------------
 	public enum EnumDbType
 	{
+		DB_TYPE_NONE   = 0,
+
 		/// <summary>
 		/// 'Microsoft SQL Server データベースプロバイダ 
 		/// </summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Data.Common;
-using ECore.Enum;
 using ECore.Struct;
 
 namespace ECore.Ado

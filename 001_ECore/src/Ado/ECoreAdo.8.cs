@@ -16,7 +16,6 @@ using ECore.Util;
 namespace ECore.Ado{
     public partial class ECoreAdo : IDisposable
     {
-        private ECoreConfig config;
 
         public Struct.KISYU_CHANGE[] SelectKISYU_CHANGE(ref Struct.KISYU_CHANGE param, bool isAsc)
         {

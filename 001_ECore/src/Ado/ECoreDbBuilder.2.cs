@@ -126,6 +126,17 @@ namespace ECore.Ado
             raceSbc.Append("Kaiji                       varchar(I:0002:0002) NOT NULL,");
             raceSbc.Append("Nichiji                     varchar(I:0002:0002) NOT NULL,");
             raceSbc.Append("RaceNum                     varchar(I:0002:0002) NOT NULL,");
+            raceSbc.Append("YoubiCD                     varchar(I:0001:0001),");
+            raceSbc.Append("TokuNum                     varchar(I:0004:0004),");
+            raceSbc.Append("Hondai                      varchar(N:0060:0090),");
+            raceSbc.Append("Fukudai                     varchar(N:0060:0090),");
+            raceSbc.Append("Kakko                       varchar(N:0060:0090),");
+            raceSbc.Append("HondaiEng                   varchar(S:0120:0120),");
+            raceSbc.Append("FukudaiEng                  varchar(S:0120:0120),");
+            raceSbc.Append("KakkoEng                    varchar(S:0120:0120),");
+            raceSbc.Append("Ryakusyo10                  varchar(N:0020:0030),");
+            raceSbc.Append("Ryakusyo6                   varchar(N:0012:0018),");
+            raceSbc.Append("Ryakusyo3                   varchar(N:0006:0009),");
             raceSbc.Append("Kubun                       varchar(I:0001:0001),");
             raceSbc.Append("Nkai                        varchar(I:0003:0003),");
             raceSbc.Append("GradeCD                     varchar(S:0001:0001),");

@@ -260,4 +260,12 @@ namespace ECore.Sql
             if (cmdP00_SEL_S != null) cmdP00_SEL_S = null;
 		}
     }
+
+	/// <summary>
+	/// ParamCOURSE_CHANGE の添字（Insert文の列順）
+	/// </summary>
+	internal enum COURSE_CHANGE_PARAM
+	{
+		RecordSpec, DataKubun, MakeDate, Year, MonthDay, JyoCD, Kaiji, Nichiji, RaceNum, HappyoTime, AtoKyori, AtoTruckCD, MaeKyori, MaeTruckCD, JiyuCD
+	}
 }

@@ -9,10 +9,7 @@ using Npgsql;
 
 using ECore.Code;
 using ECore.Struct;
-using ECore.OError;
-using ECore.Win.Dialog;
 using ECore.Util;
-using ECore.Text;
 
 namespace ECore.Sql
 {

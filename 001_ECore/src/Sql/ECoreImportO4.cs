@@ -1,6 +1,5 @@
 using ECore.Code;
 using ECore.Ado;
-using ECore.Db;
 using ECore.Struct;
 using ECore.Util;
 using System;

@@ -107,7 +107,7 @@ namespace ECore.Sql
                     con,
                     ref config,
                     cmdP00_INS_N.CommandText, 
-                    batchSize: 1000
+                    batchRows: 1000
                 );
                 // Registering the buffer in bulkBuffers lets the base class flush it. Without
                 // this, rows added in Add would never be written.

@@ -268,4 +268,12 @@ namespace ECore.Sql
             if (cmdP00_SEL_S != null) cmdP00_SEL_S = null;
 		}
     }
+
+	/// <summary>
+	/// ParamHASSOU_JIKOKU_CHANGE の添字（Insert文の列順）
+	/// </summary>
+	internal enum HASSOU_JIKOKU_CHANGE_PARAM
+	{
+		RecordSpec, DataKubun, MakeDate, Year, MonthDay, JyoCD, Kaiji, Nichiji, RaceNum, HappyoTime, AtoJi, AtoFun, MaeJi, MaeFun
+	}
 }

@@ -1,5 +1,4 @@
 using ECore.Sql;
-using ECore.Update;
 using ECore.Util;
 using System.Data.Common;
 

@@ -1,4 +1,3 @@
-using ECore.Error;
 using ECore.Code;
 using ECore.Util;
 

@@ -1,7 +1,6 @@
 using System;
 using ECore.Util;
 
-using ECore.Accessor;
 using ECore.Code;
 
 namespace ECore.Struct

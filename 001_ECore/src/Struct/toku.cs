@@ -1,6 +1,4 @@
 using ECore.Code;
-using ECore.Resource;
-using MyLib.Util;
 using ECore.Util;
 
 //

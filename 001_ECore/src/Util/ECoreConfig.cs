@@ -650,7 +650,7 @@ namespace ECore.Util
                         ConnectString += "password=" + Password + ";";
                         // PostgreSQL gets UNICODE for every encoding except Shift-JIS and EUC. For
                         // those two no Encoding key is added.
-                        if (Encode != EnumEncode.ENCODE_SJS
+                        if (Encode != EnumEncode.ENCODE_SJIS
                             && Encode != EnumEncode.ENCODE_EUC)
                         {
                             ConnectString += "Encoding=UNICODE;";
@@ -682,7 +682,7 @@ namespace ECore.Util
                         // The charset follows Encode: Shift-JIS maps to cp932, EUC to ujis, and
                         // anything else to utf8mb4.
                         ConnectString += "CharSet=";
-                        if (Encode == EnumEncode.ENCODE_SJS)
+                        if (Encode == EnumEncode.ENCODE_SJIS)
                         {
                             ConnectString += "cp932;";
                         }
@@ -721,7 +721,7 @@ namespace ECore.Util
                         ConnectString += "IgnorePrepare=false;";
                         ConnectString += "CharSet=";
                         // The MariaDB branch produces the same string as MySQL.
-                        if (Encode == EnumEncode.ENCODE_SJS) ConnectString += "cp932;";
+                        if (Encode == EnumEncode.ENCODE_SJIS) ConnectString += "cp932;";
                         else if (Encode == EnumEncode.ENCODE_EUC) ConnectString += "ujis;";
                         else ConnectString += "utf8mb4;";
                         ConnectString += IsSsl ? "SslMode=Required;" : "SslMode=None;";

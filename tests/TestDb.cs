@@ -1,0 +1,90 @@
+using System;
+using System.Data.Common;
+using System.IO;
+using System.Text;
+using ECore.Ado;
+using ECore.Code;
+using ECore.Util;
+
+namespace ECore.Tests
+{
+    /// <summary>
+    /// Test helpers: a settings file and a fresh SQLite database in a temporary folder, and
+    /// fixed-width Shift-JIS records built from the layouts in Struct/*.cs.
+    /// </summary>
+    internal static class TestDb
+    {
+        static TestDb()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "ecore-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
+        }
+
+        /// <summary>A loaded SQLite config whose database holds every table.</summary>
+        internal static ECoreConfig NewSqlite()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ecore-db-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            ECoreConfig config = ECoreConfig.Load(Path.Combine(dir, "config.xml"));
+            config.DbType = EnumDbType.DB_TYPE_SQLITE;
+            config.FilePath = Path.Combine(dir, "test.db");
+            config.GetConnectionString();
+            CreateTables(config);
+            return config;
+        }
+
+        internal static string CreateTables(ECoreConfig config)
+        {
+            DbConnection cn = Open(config);
+            try
+            {
+                return new ECoreDbBuilder(ref cn).CreateTables(ref config);
+            }
+            finally
+            {
+                cn.Close();
+            }
+        }
+
+        internal static DbConnection Open(ECoreConfig config)
+        {
+            DbConnection cn = ECoreGetConnection.Create(ref config);
+            cn.Open();
+            return cn;
+        }
+
+        internal static object Scalar(ECoreConfig config, string sql)
+        {
+            using (DbConnection cn = Open(config))
+            using (DbCommand cmd = cn.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>A record of the given length, spaces but for the fields set at their offsets.</summary>
+        internal static byte[] Record(int length, params object[] offsetValue)
+        {
+            Encoding sjis = Encoding.GetEncoding(932);
+            byte[] rec = new byte[length];
+            for (int i = 0; i < length; i++) rec[i] = (byte)' ';
+            for (int i = 0; i < offsetValue.Length; i += 2)
+            {
+                byte[] v = sjis.GetBytes((string)offsetValue[i + 1]);
+                Array.Copy(v, 0, rec, (int)offsetValue[i], v.Length);
+            }
+            rec[length - 2] = 13;
+            rec[length - 1] = 10;
+            return rec;
+        }
+
+        /// <summary>An RA record (1272 bytes) of race yyyy/mmdd at venue 05, race raceNum.</summary>
+        internal static byte[] RaceRecord(string dataKubun, string makeDate, string raceNum, string hondai)
+        {
+            return Record(1272, 0, "RA", 2, dataKubun, 3, makeDate, 11, "2026", 15, "1213", 19, "05",
+                21, "05", 23, "04", 25, raceNum, 32, hondai, 697, "2400");
+        }
+    }
+}
