@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using ECore.Code;
+using ECore.Ctrl;
+using ECore.Util;
+using JVDTLabLib;
+using Xunit;
+
+namespace ECore.Tests
+{
+    [Collection("ECore")]
+    public class MainLogicTests
+    {
+        private static ECoreConfig NormalRaceConfig()
+        {
+            ECoreConfig config = TestDb.NewSqlite();
+            config.ChkAccumurate = true;
+            config.ChkQuick = false;
+            config.UpOption = EnumOption.OPTION_NORMALTHISWEEK;
+            config.NormalRACE_RA = true;
+            config.Store();
+            JVLink.DataFolder = Path.Combine(Path.GetDirectoryName(config.XmlPath), "JVData");
+            return config;
+        }
+
+        private static void WriteFile(string kind, string name, params byte[][] records)
+        {
+            string dir = Path.Combine(JVLink.DataFolder, kind);
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, name), records.SelectMany(r => r).ToArray());
+        }
+
+        private static string[] Run(ECoreConfig config)
+        {
+            ECoreStatus.Init();
+            new ECoreMainLogic(config, 0) { SoftCode = "TEST/1.0", IsAuto = false }.Ctrl();
+            return ECoreStatus.PopQueue() ?? new string[0];
+        }
+
+        [Fact]
+        public void ImportsTheJvLinkFilesAndStoresTheFromTime()
+        {
+            ECoreConfig config = NormalRaceConfig();
+            WriteFile("RACE", "20261212090000RA.txt",
+                TestDb.RaceRecord("7", "20261212", "10", "冬至ステークス"),
+                TestDb.RaceRecord("7", "20261212", "11", "有馬記念"));
+
+            string[] msgs = Run(config);
+
+            Assert.False(ECoreStatus.BErrorFlg, string.Join("\n", msgs));
+            Assert.Equal(2L, Convert.ToInt64(TestDb.Scalar(config, "select count(*) from N_RACE")));
+            Assert.Equal("20261212090000", ECoreConfig.Load(config.XmlPath).GetFromTime("RACE"));
+
+            // 2回目は新しいデータなし（エラーではない）
+            msgs = Run(ECoreConfig.Load(config.XmlPath));
+            Assert.False(ECoreStatus.BErrorFlg);
+            Assert.Contains(msgs, m => m.Contains(ECoreErrorMsg.MSG001));
+        }
+
+        [Fact]
+        public void AJvLinkErrorStopsTheKindWithItsMessageAndCommitsNothing()
+        {
+            ECoreConfig config = NormalRaceConfig();
+            WriteFile("RACE", "20261212090000RA.txt", TestDb.RaceRecord("7", "20261212", "11", "有馬記念"));
+            // 改行がCRLFでない壊れたファイル: JV-Linkは-402を返す
+            string dir = Path.Combine(JVLink.DataFolder, "RACE");
+            File.WriteAllText(Path.Combine(dir, "20261212100000RA.txt"), "RA7\n");
+
+            string[] msgs = Run(config);
+
+            Assert.True(ECoreStatus.BErrorFlg);
+            Assert.Contains(msgs, m => m.Contains(ECoreErrorMsg.MSG402));
+            Assert.Contains(msgs, m => m.Contains(ECoreErrorMsg.MSG715));
+            Assert.Equal(0L, Convert.ToInt64(TestDb.Scalar(config, "select count(*) from N_RACE")));
+            Assert.False(File.Exists(Path.Combine(dir, "20261212100000RA.txt")));
+            Assert.Equal(ECoreConfig.Load(config.XmlPath).GetFromTime("RACE"), config.GetFromTime("RACE"));
+        }
+
+        [Fact]
+        public void JvLinkReturnCodesMapToTheirMessages()
+        {
+            Assert.Equal((int)EnumError.ER112, ECoreMainLogic.JvError(-112).ErrorCode);
+            Assert.Equal(ECoreErrorMsg.MSG112, ECoreMainLogic.JvError(-112).Message);
+            Assert.Equal((int)EnumError.ER716, ECoreMainLogic.JvError(-999).ErrorCode);
+        }
+    }
+}
