@@ -34,6 +34,44 @@ namespace ECore.Tests
             return config;
         }
 
+        /// <summary>
+        /// A loaded config for the PostgreSQL or MariaDB server that .ci/run starts on 127.0.0.1
+        /// (user, password and database everydb; ODBC through its DSN everydb_pg), with every
+        /// table created afresh.
+        /// </summary>
+        internal static ECoreConfig NewServer(EnumDbType type)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "ecore-db-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            ECoreConfig config = ECoreConfig.Load(Path.Combine(dir, "config.xml"));
+            config.DbType = type;
+            config.Server = "127.0.0.1";
+            config.Port = type == EnumDbType.DB_TYPE_POSGRE ? "5432" : "3306";
+            config.Database = "everydb";
+            config.User = "everydb";
+            config.Password = "everydb";
+            config.DSN = "everydb_pg";
+            config.GetConnectionString();
+            DbConnection cn = Open(config);
+            try
+            {
+                using (DbCommand cmd = cn.CreateCommand())
+                {
+                    foreach (string table in ECoreTable.GetList())
+                    {
+                        cmd.CommandText = "DROP TABLE IF EXISTS " + table;
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+            }
+            finally
+            {
+                cn.Close();
+            }
+            CreateTables(config);
+            return config;
+        }
+
         internal static string CreateTables(ECoreConfig config)
         {
             DbConnection cn = Open(config);

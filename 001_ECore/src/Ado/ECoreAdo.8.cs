@@ -114,6 +114,8 @@ namespace ECore.Ado{
 
             exec_sql = new StringBuilder();
             exec_sql.Append("SELECT * FROM ");
+            // 蓄積系(N_)テーブルを読む。速報系にしかないものはS_テーブル
+            exec_sql.Append(Array.IndexOf(ECoreTable.GetList(), "N_" + sType.Name) >= 0 ? "N_" : "S_");
             exec_sql.Append(sType.Name);
             exec_sql.Append(" WHERE ");
 

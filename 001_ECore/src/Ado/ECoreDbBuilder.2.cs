@@ -567,8 +567,7 @@ namespace ECore.Ado
             hyosuSbc.Append("HatubaiFlag6                varchar(I:0001:0001),");
             hyosuSbc.Append("HatubaiFlag7                varchar(I:0001:0001),");
             hyosuSbc.Append("FukuChakuBaraiKey           varchar(I:0001:0001),");
-            // This table has 18 HenkanUma slots, while the payout table above has 28. The two are
-            // not interchangeable.
+            // Like the payout table above, this table has 28 HenkanUma slots.
             hyosuSbc.Append("HenkanUma1                  varchar(I:0001:0001),");
             hyosuSbc.Append("HenkanUma2                  varchar(I:0001:0001),");
             hyosuSbc.Append("HenkanUma3                  varchar(I:0001:0001),");
@@ -587,6 +586,16 @@ namespace ECore.Ado
             hyosuSbc.Append("HenkanUma16                 varchar(I:0001:0001),");
             hyosuSbc.Append("HenkanUma17                 varchar(I:0001:0001),");
             hyosuSbc.Append("HenkanUma18                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma19                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma20                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma21                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma22                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma23                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma24                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma25                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma26                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma27                 varchar(I:0001:0001),");
+            hyosuSbc.Append("HenkanUma28                 varchar(I:0001:0001),");
             hyosuSbc.Append("HenkanWaku1                 varchar(I:0001:0001),");
             hyosuSbc.Append("HenkanWaku2                 varchar(I:0001:0001),");
             hyosuSbc.Append("HenkanWaku3                 varchar(I:0001:0001),");

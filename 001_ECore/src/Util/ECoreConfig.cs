@@ -648,12 +648,12 @@ namespace ECore.Util
                         ConnectString += "Port=" + Port + ";";
                         ConnectString += "Userid=" + User + ";";
                         ConnectString += "password=" + Password + ";";
-                        // PostgreSQL gets UNICODE for every encoding except Shift-JIS and EUC. For
+                        // PostgreSQL gets UTF-8 for every encoding except Shift-JIS and EUC. For
                         // those two no Encoding key is added.
                         if (Encode != EnumEncode.ENCODE_SJIS
                             && Encode != EnumEncode.ENCODE_EUC)
                         {
-                            ConnectString += "Encoding=UNICODE;";
+                            ConnectString += "Encoding=UTF8;";
                         }
                         // SSL is either required or disabled. There is no mode in between.
                         ConnectString += IsSsl ? "SSL Mode=Require;" : "SSL Mode=Disable;";
