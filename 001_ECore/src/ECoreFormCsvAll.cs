@@ -192,7 +192,7 @@ namespace ECore
                             }
                             else
                             {
-                                Value = System.Convert.ToString(ValueObj);
+                                Value = System.Convert.ToString(ValueObj).Replace("\"", "\"\"");
                             }
 
                             objStr.Append("\"");

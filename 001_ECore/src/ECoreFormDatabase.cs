@@ -987,6 +987,17 @@ System.Windows.Forms.FormClosingEventHandler(ECoreFormDatabase_FormClosing);
 			this.rdoOdbc.Checked=true;
 			this.rdoOdbc_CheckedChanged(null, null);
 		}
+		// The mode buttons go first: their handler clears the user and password fields.
+		if (this.config.IsSqlMode == true)
+		{
+			this.rdoModeSql.Checked=true;
+			this.rdoModeWin.Checked=false;
+		}
+		else
+		{
+			this.rdoModeSql.Checked=false;
+			this.rdoModeWin.Checked=true;
+		}
 		this.txtServer.Text=this.config.Server;
 		this.txtPort.Text=this.config.Port;
 		this.txtDb.Text=this.config.Database;
@@ -1002,16 +1013,6 @@ System.Windows.Forms.FormClosingEventHandler(ECoreFormDatabase_FormClosing);
 		// through EnumEncondeConv.GetEnum. The enum order must therefore match the list items: 0
 		// Shift-JIS, 1 EUC, 2 UTF-8.
 		this.listEncode.SelectedIndex=(int)this.config.Encode;
-		if (this.config.IsSqlMode == true)
-		{
-			this.rdoModeSql.Checked=true;
-			this.rdoModeWin.Checked=false;
-		}
-		else
-		{
-			this.rdoModeSql.Checked=false;
-			this.rdoModeWin.Checked=true;
-		}
 
 		// 初期状態のスナップショットを保持（保存せず閉じる際の警告に使用）
 		this.initialSnapshot = getStateSnapshot();

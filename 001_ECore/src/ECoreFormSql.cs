@@ -235,7 +235,7 @@ namespace ECore
                     varCount += 1;
 
                     // 指定件数であれば抜け出す
-                    if (varCount > iMaxRow || bSqlStopFlg == true)
+                    if (varCount >= iMaxRow || bSqlStopFlg == true)
                         break;
                 }
 
@@ -385,7 +385,7 @@ namespace ECore
                     varCount += 1;
 
                     // 指定件数であれば抜け出す
-                    if (varCount > iMaxRow || bSqlStopFlg == true)
+                    if (varCount >= iMaxRow || bSqlStopFlg == true)
                         break;
                 }
 
@@ -592,7 +592,7 @@ namespace ECore
                     varCount += 1;
 
                     // 指定件数であれば抜け出す
-                    if (varCount > iMaxRow || bSqlStopFlg == true)
+                    if (varCount >= iMaxRow || bSqlStopFlg == true)
                         break;
                 }
                 // 値の長さに合わせて表示を変更する
