@@ -85,5 +85,25 @@ namespace ECore.Tests
             Assert.Equal(ECoreErrorMsg.MSG112, ECoreMainLogic.JvError(-112).Message);
             Assert.Equal((int)EnumError.ER716, ECoreMainLogic.JvError(-999).ErrorCode);
         }
+
+        [Fact]
+        public void RealTimeDataIsReadForTheRaceDaysOfTheSchedule()
+        {
+            ECoreConfig config = NormalRaceConfig();
+            config.ChkAccumurate = false;
+            config.ChkQuick = true;
+            config.Quick0B12_RA = true;
+            config.Store();
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            WriteFile("YSCH", "20261201000000YS.txt", TestDb.Record(382, 0, "YS", 2, "2", 3, today, 11, "2026", 15, "1213", 19, "05", 21, "05", 23, "04"));
+            WriteFile("0B12", "20261213160000_20261213.txt", TestDb.RaceRecord("7", today, "11", "有馬記念"));
+            WriteFile("0B12", "20261220160000_20261220.txt", TestDb.RaceRecord("7", today, "12", "別の日"));
+
+            string[] msgs = Run(config);
+
+            Assert.False(ECoreStatus.BErrorFlg, string.Join("\n", msgs));
+            Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar(config, "select count(*) from N_SCHEDULE")));
+            Assert.Equal("有馬記念", TestDb.Scalar(config, "select Hondai from S_RACE"));
+        }
     }
 }
