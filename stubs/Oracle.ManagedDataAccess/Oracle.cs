@@ -38,7 +38,7 @@ namespace Oracle.ManagedDataAccess.Client
 
         public override void Open()
         {
-            throw new InvalidOperationException("ORA-12541: TNS:no listener (no Oracle server is reachable: " + pConnectionString + ")");
+            throw new InvalidOperationException("ORA-12541: TNS:no listener (no Oracle server is reachable)");
         }
 
         public override void Close() { }
