@@ -194,7 +194,7 @@ namespace ECore.Util
         private string pFileCOMM;
         private string pFileMING;
         private string pFileWOOD;
-        /// <summary>スリープ秒数</summary>
+        /// <summary>自動更新の間隔（分）</summary>
         private int pBetween;
         /// <summary>DB関連情報</summary>
         private EnumDbType pDbType;
@@ -413,7 +413,7 @@ namespace ECore.Util
             pFileMING = "";
             pFileWOOD = "";
 
-            //スリープ秒数
+            //自動更新の間隔（分）
             pBetween = 5;
 
             //DB関連情報の初期化
@@ -3769,7 +3769,7 @@ namespace ECore.Util
             }
         }
 
-        /// <summary>スリープ秒数</summary>
+        /// <summary>自動更新の間隔（分）</summary>
         public int Between
         {
             get
