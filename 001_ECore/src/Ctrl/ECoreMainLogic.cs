@@ -60,11 +60,6 @@ namespace ECore.Ctrl
                     if (ECoreStatus.BCancelFlg) break;
                 }
             }
-            catch (ECoreException ex)
-            {
-                ECoreStatus.BErrorFlg = true;
-                ECoreStatus.pushQueue(ex.Message);
-            }
             catch (Exception ex)
             {
                 ECoreStatus.BErrorFlg = true;

@@ -40,28 +40,28 @@ namespace ECore.Sql
         /// </summary>
         private static void InitUpdateSql()
         {
-            foreach (FieldInfo fi in typeof(ECoreSql).GetFields(BindingFlags.Public | BindingFlags.Static))
+            FieldInfo[] fields = typeof(ECoreSql).GetFields(BindingFlags.Public | BindingFlags.Static);
+            foreach (FieldInfo fi in fields)
             {
-                if (fi.FieldType != typeof(string)) continue;
-                if (fi.Name.StartsWith("Insert"))
-                {
-                    string ins = (string)fi.GetValue(null);
-                    pInsertTokens[fi.Name.Substring(6)] = GetTokens(ins.Substring(ins.IndexOf(" values(")));
-                    continue;
-                }
-                if (!fi.Name.StartsWith("Update")) continue;
+                if (fi.FieldType != typeof(string) || !fi.Name.StartsWith("Insert")) continue;
+                string ins = (string)fi.GetValue(null);
+                pInsertTokens[fi.Name.Substring(6)] = GetTokens(ins.Substring(ins.IndexOf(" values(")));
+            }
+            foreach (FieldInfo fi in fields)
+            {
+                if (fi.FieldType != typeof(string) || !fi.Name.StartsWith("Update")) continue;
 
                 string name = Regex.Replace(fi.Name.Substring(6), "_Z[12]$", "");
                 string insert = (string)typeof(ECoreSql).GetField("Insert" + name).GetValue(null);
                 string delete = (string)typeof(ECoreSql).GetField("Delete" + name).GetValue(null);
                 int open = insert.IndexOf('(');
                 string[] cols = insert.Substring(open + 1, insert.IndexOf(')') - open - 1).Split(',');
-                string[] tokens = GetTokens(insert.Substring(insert.IndexOf(" values(")));
+                string[] tokens = pInsertTokens[name];
 
                 int from = fi.Name.EndsWith("_Z2") ? 100 : 0;
                 int to = fi.Name.EndsWith("_Z1") ? 100 : cols.Length;
                 var set = new List<string>();
-                for (int i = from; i < to && i < cols.Length; i++)
+                for (int i = from; i < to; i++)
                 {
                     set.Add(cols[i].Trim() + " = " + tokens[i]);
                 }
