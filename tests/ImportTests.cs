@@ -1,5 +1,6 @@
 using System;
 using System.Data.Common;
+using System.Linq;
 using ECore.Ado;
 using ECore.Code;
 using ECore.Struct;
@@ -59,27 +60,67 @@ namespace ECore.Tests
             Assert.Equal("2400", TestDb.Scalar(config, "select Kyori from N_RACE"));
         }
 
+        private static byte[] Race(string raceNum, string hondai, string trackCD)
+        {
+            return TestDb.Record(1272, 0, "RA", 2, "7", 3, "20261212", 11, "2026", 15, "1213", 19, "05",
+                21, "05", 23, "04", 25, raceNum, 32, hondai, 697, "2500", 705, trackCD);
+        }
+
+        private static byte[] Runner(string raceNum, string umaban, string bamei, string sexCD)
+        {
+            return TestDb.Record(555, 0, "SE", 2, "7", 3, "20261212", 11, "2026", 15, "1213", 19, "05", 21, "05",
+                23, "04", 25, raceNum, 28, umaban, 30, "20191052" + umaban, 40, bamei, 78, sexCD);
+        }
+
+        /// <summary>The README's example: races by a filter, their runners, course and track labels.</summary>
         [Theory]
         [InlineData((int)EnumDbType.DB_TYPE_SQLITE)]
         [InlineData((int)EnumDbType.DB_TYPE_POSGRE)]
         [InlineData((int)EnumDbType.DB_TYPE_MARIADB)]
-        public void JapaneseNamesAreReadBackThroughECoreAdo(int db)
+        public void TheReadmeExampleReadsRacesAndRunnersBack(int db)
         {
             ECoreConfig config = db == (int)EnumDbType.DB_TYPE_SQLITE ? TestDb.NewSqlite() : TestDb.NewServer((EnumDbType)db);
             Import(config, EnumUpdate.UPDATE_NORML, EnumMode.MODE_NORMAL,
-                TestDb.RaceRecord("7", "20261212", "11", "有馬記念"),
-                TestDb.Record(555, 0, "SE", 2, "7", 3, "20261212", 11, "2026", 15, "1213", 19, "05", 21, "05",
-                    23, "04", 25, "11", 28, "05", 30, "2019105219", 40, "ドウデュース", 78, "1"));
+                Race("09", "冬至ステークス", "23"), Race("11", "有馬記念", "17"),
+                Runner("11", "05", "ドウデュース", "1"), Runner("09", "01", "別のレース", "2"));
 
             DbConnection cn = TestDb.Open(config);
             using (ECoreAdo ado = new ECoreAdo(ref cn, ref config))
             {
-                RACE race = new RACE { RaceNum = "11" };
-                Assert.Equal("有馬記念", Assert.Single(ado.SelectRACE(ref race, true)).Hondai);
-                UMA_RACE uma = new UMA_RACE { KettoNum = "2019105219" };
-                UMA_RACE read = Assert.Single(ado.SelectUMA_RACE(ref uma, true));
-                Assert.Equal("ドウデュース", read.Bamei);
-                Assert.Equal("牡馬", CodeSex.Value(read.SexCD, EnumSex.Mode2));
+                RACE key = new RACE { Year = "2026", RaceNum = "{>=:10}" };
+                RACE race = Assert.Single(ado.SelectRACE(ref key, true));
+                Assert.Equal("有馬記念", race.Hondai);
+                Assert.Equal("東京", CodeCourse.Value(race.JyoCD, EnumCourse.Mode2));
+                Assert.Equal("芝・右", CodeTrack.Value(race.TrackCD, EnumTrack.Mode3));
+                UMA_RACE runner = new UMA_RACE { Year = race.Year, MonthDay = race.MonthDay, JyoCD = race.JyoCD, RaceNum = race.RaceNum };
+                UMA_RACE uma = Assert.Single(ado.SelectUMA_RACE(ref runner, true));
+                Assert.Equal("ドウデュース", uma.Bamei);
+                Assert.Equal("牡馬", CodeSex.Value(uma.SexCD, EnumSex.Mode2));
+            }
+        }
+
+        [Fact]
+        public void SelectPagesInKeyOrderAndFiltersByLikeAndQuotes()
+        {
+            ECoreConfig config = TestDb.NewSqlite();
+            Import(config, EnumUpdate.UPDATE_NORML, EnumMode.MODE_NORMAL,
+                Race("09", "冬至ステークス", "23"), Race("10", "O'Brien賞", "11"), Race("11", "有馬記念", "17"));
+
+            DbConnection cn = TestDb.Open(config);
+            using (ECoreAdo ado = new ECoreAdo(ref cn, ref config))
+            {
+                RACE all = new RACE();
+                Assert.Equal("10", Assert.Single(ado.SelectRACE(ref all, 1, 1, true)).RaceNum);
+                Assert.Equal(new[] { "11", "10" }, ado.SelectRACE(ref all, 0, 2, false).Select(r => r.RaceNum));
+                Assert.Empty(ado.SelectRACE(ref all, 3, 5, true));
+
+                RACE like = new RACE { Hondai = "{LIKE:%記念}" };
+                Assert.Equal("11", Assert.Single(ado.SelectRACE(ref like, true)).RaceNum);
+                RACE quoted = new RACE { Hondai = "O'Brien賞" };
+                Assert.Equal("10", Assert.Single(ado.SelectRACE(ref quoted, true)).RaceNum);
+
+                UMA none = new UMA();
+                Assert.Empty(ado.SelectUMA(ref none, true));
             }
         }
 

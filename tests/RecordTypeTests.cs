@@ -56,7 +56,7 @@ namespace ECore.Tests
         {
             ECoreConfig config = NewDb(db);
             string[] ids = AllTypes.Split(' ').Where(id => upMode == 2 || !QuickOnly.Contains(id)).ToArray();
-            AssertStored(config, (EnumUpdate)upMode, (EnumMode)mode, false, ids);
+            AssertStored(config, (EnumUpdate)upMode, (EnumMode)mode, false, false, ids);
         }
 
         [Theory]
@@ -65,7 +65,7 @@ namespace ECore.Tests
         [InlineData((int)EnumDbType.DB_TYPE_MARIADB)]
         public void TimeSeriesOddsGoToTheJoddsTables(int db)
         {
-            AssertStored(NewDb(db), EnumUpdate.UPDATE_NORML, EnumMode.MODE_JIKEI, true, "O1", "O2");
+            AssertStored(NewDb(db), EnumUpdate.UPDATE_NORML, EnumMode.MODE_JIKEI, true, false, "O1", "O2");
         }
 
         [Theory]
@@ -73,10 +73,24 @@ namespace ECore.Tests
         [InlineData(2, 5)]
         public void RaceFamilyIsStoredThroughOdbc(int upMode, int mode)
         {
-            AssertStored(TestDb.NewServer(EnumDbType.DB_TYPE_ODBC), (EnumUpdate)upMode, (EnumMode)mode, false, "RA", "SE", "HR");
+            AssertStored(TestDb.NewServer(EnumDbType.DB_TYPE_ODBC), (EnumUpdate)upMode, (EnumMode)mode, false, false, "RA", "SE", "HR");
         }
 
-        private static void AssertStored(ECoreConfig config, EnumUpdate upMode, EnumMode mode, bool isJikei, params string[] ids)
+        /// <summary>
+        /// What the import stored comes back through ECoreAdo's Select for its struct: the
+        /// accumulated (N_) tables, the real-time-only (S_) tables and the time-series odds.
+        /// </summary>
+        [Theory]
+        [InlineData(1, 1, false, AllTypes)]
+        [InlineData(2, 5, false, QuickOnly)]
+        [InlineData(1, 4, true, "O1 O2")]
+        public void StoredRecordsAreReadBackThroughECoreAdo(int upMode, int mode, bool isJikei, string types)
+        {
+            string[] ids = types.Split(' ').Where(id => upMode == 2 || !QuickOnly.Contains(id)).ToArray();
+            AssertStored(TestDb.NewSqlite(), (EnumUpdate)upMode, (EnumMode)mode, isJikei, true, ids);
+        }
+
+        private static void AssertStored(ECoreConfig config, EnumUpdate upMode, EnumMode mode, bool isJikei, bool throughAdo, params string[] ids)
         {
             List<byte[]> records = new List<byte[]>();
             List<byte[]> newer = new List<byte[]>();
@@ -93,13 +107,15 @@ namespace ECore.Tests
 
             List<string> faults = new List<string>();
             DbConnection cn = TestDb.Open(config);
+            ECoreAdo ado = new ECoreAdo(ref cn, ref config);
+            Func<object, List<string>> check = r => throughAdo ? ReadBack(ado, r) : CompareRow(cn, r, upMode);
             try
             {
                 for (int i = 0; i < ids.Length; i++)
                 {
                     string structId = isJikei ? "J" + ids[i][1] : ids[i];
-                    faults.AddRange(Compare(cn, config, structId, records[i * 3 + 2], upMode));
-                    faults.AddRange(Compare(cn, config, structId, newer[i], upMode));
+                    faults.AddRange(Compare(config, structId, records[i * 3 + 2], check));
+                    faults.AddRange(Compare(config, structId, newer[i], check));
                 }
             }
             finally
@@ -110,7 +126,7 @@ namespace ECore.Tests
         }
 
         /// <summary>Each part the record's JV_ struct parses must be in its table as parsed.</summary>
-        private static IEnumerable<string> Compare(DbConnection cn, ECoreConfig config, string id, byte[] rec, EnumUpdate upMode)
+        private static IEnumerable<string> Compare(ECoreConfig config, string id, byte[] rec, Func<object, List<string>> check)
         {
             Type jvType = typeof(ECoreConfig).Assembly.GetType("ECore.Struct.JV_" + id);
             object jv = Activator.CreateInstance(jvType);
@@ -127,7 +143,7 @@ namespace ECore.Tests
                 // Rows with the same key: the table holds one of them.
                 foreach (IGrouping<string, object> same in rows.GroupBy(r => KeyText(r)))
                 {
-                    List<List<string>> results = same.Select(r => CompareRow(cn, r, upMode)).ToList();
+                    List<List<string>> results = same.Select(check).ToList();
                     if (!results.Any(r => r.Count == 0)) faults.AddRange(results[0].Select(f => id + " " + f));
                 }
             }
@@ -142,6 +158,30 @@ namespace ECore.Tests
         private static string KeyText(object row)
         {
             return string.Join("|", Keys(row).Select(k => row.GetType().GetField(k).GetValue(row)));
+        }
+
+        /// <summary>The row as ECoreAdo's Select for its struct reads it back by its key.</summary>
+        private static List<string> ReadBack(ECoreAdo ado, object row)
+        {
+            Type type = row.GetType();
+            object key = Activator.CreateInstance(type);
+            foreach (string k in Keys(row)) type.GetField(k).SetValue(key, type.GetField(k).GetValue(row));
+            MethodInfo select = typeof(ECoreAdo).GetMethod("Select" + type.Name, new[] { type.MakeByRefType(), typeof(bool) });
+            // ECoreAdo has no Select for SALE (HS) and BAMEIORIGIN (HY).
+            if (select == null) return new List<string>();
+            Array read = (Array)select.Invoke(ado, new[] { key, true });
+            if (read.Length != 1) return new List<string> { type.Name + " " + KeyText(row) + ": " + read.Length + " rows" };
+            List<string> expected = Leaves(row), actual = Leaves(read.GetValue(0));
+            if (actual.Count != expected.Count) return new List<string> { type.Name + ": " + actual.Count + " fields read, " + expected.Count + " parsed" };
+            return Enumerable.Range(0, expected.Count).Where(i => actual[i] != expected[i])
+                .Select(i => type.Name + " field " + i + " " + actual[i] + " <> " + expected[i]).ToList();
+        }
+
+        private static List<string> Leaves(object value)
+        {
+            if (value == null || value is string) return new List<string> { (string)value ?? "" };
+            if (value is Array) return ((Array)value).Cast<object>().SelectMany(Leaves).ToList();
+            return value.GetType().GetFields().SelectMany(f => Leaves(f.GetValue(value))).ToList();
         }
 
         private static List<string> CompareRow(DbConnection cn, object row, EnumUpdate upMode)
