@@ -60,12 +60,6 @@ namespace ECore.Tests
             Assert.Equal("2400", TestDb.Scalar(config, "select Kyori from N_RACE"));
         }
 
-        private static byte[] Race(string raceNum, string hondai, string trackCD)
-        {
-            return TestDb.Record(1272, 0, "RA", 2, "7", 3, "20261212", 11, "2026", 15, "1213", 19, "05",
-                21, "05", 23, "04", 25, raceNum, 32, hondai, 697, "2500", 705, trackCD);
-        }
-
         private static byte[] Runner(string raceNum, string umaban, string bamei, string sexCD)
         {
             return TestDb.Record(555, 0, "SE", 2, "7", 3, "20261212", 11, "2026", 15, "1213", 19, "05", 21, "05",
@@ -81,7 +75,7 @@ namespace ECore.Tests
         {
             ECoreConfig config = db == (int)EnumDbType.DB_TYPE_SQLITE ? TestDb.NewSqlite() : TestDb.NewServer((EnumDbType)db);
             Import(config, EnumUpdate.UPDATE_NORML, EnumMode.MODE_NORMAL,
-                Race("09", "冬至ステークス", "23"), Race("11", "有馬記念", "17"),
+                TestDb.RaceRecord("7", "20261212", "09", "冬至ステークス", "23"), TestDb.RaceRecord("7", "20261212", "11", "有馬記念", "17"),
                 Runner("11", "05", "ドウデュース", "1"), Runner("09", "01", "別のレース", "2"));
 
             DbConnection cn = TestDb.Open(config);
@@ -104,7 +98,7 @@ namespace ECore.Tests
         {
             ECoreConfig config = TestDb.NewSqlite();
             Import(config, EnumUpdate.UPDATE_NORML, EnumMode.MODE_NORMAL,
-                Race("09", "冬至ステークス", "23"), Race("10", "O'Brien賞", "11"), Race("11", "有馬記念", "17"));
+                TestDb.RaceRecord("7", "20261212", "09", "冬至ステークス", "23"), TestDb.RaceRecord("7", "20261212", "10", "O'Brien賞", "11"), TestDb.RaceRecord("7", "20261212", "11", "有馬記念", "17"));
 
             DbConnection cn = TestDb.Open(config);
             using (ECoreAdo ado = new ECoreAdo(ref cn, ref config))

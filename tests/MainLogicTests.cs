@@ -79,6 +79,20 @@ namespace ECore.Tests
         }
 
         [Fact]
+        public void AnImportDoesNotOverwriteSettingsStoredByAnotherProcess()
+        {
+            ECoreConfig config = NormalRaceConfig();
+            WriteFile("RACE", "20261212090000RA.txt", TestDb.RaceRecord("7", "20261212", "11", "有馬記念"));
+            config.StoreTime = "20000101000000";   // as if the file was stored since it was read
+
+            string[] msgs = Run(config);
+
+            Assert.True(ECoreStatus.BErrorFlg);
+            Assert.Contains(msgs, m => m.Contains(ECoreErrorMsg.MSG713));
+            Assert.Equal("19000101000000", ECoreConfig.Load(config.XmlPath).GetFromTime("RACE"));
+        }
+
+        [Fact]
         public void JvLinkReturnCodesMapToTheirMessages()
         {
             Assert.Equal((int)EnumError.ER112, ECoreMainLogic.JvError(-112).ErrorCode);

@@ -107,8 +107,12 @@ namespace ECore.Tests
 
             List<string> faults = new List<string>();
             DbConnection cn = TestDb.Open(config);
-            ECoreAdo ado = new ECoreAdo(ref cn, ref config);
-            Func<object, List<string>> check = r => throughAdo ? ReadBack(ado, r) : CompareRow(cn, r, upMode);
+            Func<object, List<string>> check = r => CompareRow(cn, r, upMode);
+            if (throughAdo)
+            {
+                ECoreAdo ado = new ECoreAdo(ref cn, ref config);
+                check = r => ReadBack(ado, r);
+            }
             try
             {
                 for (int i = 0; i < ids.Length; i++)

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Text;
 using ECore.Ado;
 using ECore.Code;
-using ECore.Ctrl;
 using ECore.Util;
 using Xunit;
 
@@ -44,28 +43,6 @@ namespace ECore.Tests
             Assert.Equal("秘密pass", loaded.Password);
             Assert.Equal(EnumDbType.DB_TYPE_POSGRE, loaded.DbType);
             Assert.Contains("Database=everydb;", loaded.ConnectString);
-        }
-
-        [Fact]
-        public void AnImportDoesNotOverwriteSettingsStoredByAnotherProcess()
-        {
-            ECoreConfig config = TestDb.NewSqlite();
-            config.ChkQuick = false;
-            config.UpOption = EnumOption.OPTION_NORMALTHISWEEK;
-            config.NormalRACE_RA = true;
-            config.Store();
-            JVDTLabLib.JVLink.DataFolder = Path.Combine(Path.GetDirectoryName(config.XmlPath), "JVData");
-            Directory.CreateDirectory(Path.Combine(JVDTLabLib.JVLink.DataFolder, "RACE"));
-            File.WriteAllBytes(Path.Combine(JVDTLabLib.JVLink.DataFolder, "RACE", "20261212090000RA.txt"),
-                TestDb.RaceRecord("7", "20261212", "11", "有馬記念"));
-            config.StoreTime = "20000101000000";   // as if the file was stored since it was read
-
-            ECoreStatus.Init();
-            new ECoreMainLogic(config, 0) { SoftCode = "TEST/1.0" }.Ctrl();
-
-            Assert.True(ECoreStatus.BErrorFlg);
-            Assert.Contains(ECoreStatus.PopQueue(), m => m.Contains(ECoreErrorMsg.MSG713));
-            Assert.Equal("19000101000000", ECoreConfig.Load(config.XmlPath).GetFromTime("RACE"));
         }
 
         [Theory]

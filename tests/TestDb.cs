@@ -118,11 +118,11 @@ namespace ECore.Tests
             return rec;
         }
 
-        /// <summary>An RA record (1272 bytes) of race yyyy/mmdd at venue 05, race raceNum.</summary>
-        internal static byte[] RaceRecord(string dataKubun, string makeDate, string raceNum, string hondai)
+        /// <summary>An RA record (1272 bytes) of race 2026/1213 at venue 05, race raceNum.</summary>
+        internal static byte[] RaceRecord(string dataKubun, string makeDate, string raceNum, string hondai, string trackCD = "")
         {
             return Record(1272, 0, "RA", 2, dataKubun, 3, makeDate, 11, "2026", 15, "1213", 19, "05",
-                21, "05", 23, "04", 25, raceNum, 32, hondai, 697, "2400");
+                21, "05", 23, "04", 25, raceNum, 32, hondai, 697, "2400", 705, trackCD);
         }
     }
 }

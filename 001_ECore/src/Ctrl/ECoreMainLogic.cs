@@ -164,7 +164,7 @@ namespace ECore.Ctrl
             ECoreStatus.DownAll = downloadCount;
 
             List<string> files = new List<string>();
-            if (!Import(mode, kind, recIds, EnumUpdate.UPDATE_NORML, false, files)) return false;
+            if (!Import(kind, recIds, EnumUpdate.UPDATE_NORML, false, files)) return false;
 
             config.SetFromTime(kind, lastTime);
             if (mode == EnumMode.MODE_SETUP)
@@ -204,7 +204,7 @@ namespace ECore.Ctrl
                     jv.JVClose();
                     throw JvError(ret);
                 }
-                if (!Import(mode, kind, recIds, upMode, isJikei, new List<string>())) return false;
+                if (!Import(kind, recIds, upMode, isJikei, new List<string>())) return false;
                 if (isJikei)
                 {
                     config.SetFromTime(kind, key + "000000");
@@ -217,7 +217,7 @@ namespace ECore.Ctrl
         /// <summary>
         /// 開いたデータを1件ずつ読み、必要なレコードをDBに入れる。1データ種別で1トランザクション。
         /// </summary>
-        private bool Import(EnumMode mode, string kind, ArrayList recIds, EnumUpdate upMode, bool isJikei, List<string> files)
+        private bool Import(string kind, ArrayList recIds, EnumUpdate upMode, bool isJikei, List<string> files)
         {
             ECoreDataDivide divide = null;
             bool batch = config.UseBatchTransaction();
@@ -248,7 +248,6 @@ namespace ECore.Ctrl
                         string recId = ECoreBuffer.GetId();
                         if (recIds.Contains(recId))
                         {
-                            ECoreStatus.Mode = mode;
                             UPDATE_RECORD rec = divide.SetData(recId, isJikei);
                             ECoreStatus.RecParent += rec.getParentRec();
                             ECoreStatus.RecChild += rec.getChildRec();
