@@ -60,6 +60,56 @@ namespace ECore.Tests
         }
 
         [Fact]
+        public void ASetupSkipsTheFilesItHasReadUntilTheirNamesAreReset()
+        {
+            ECoreConfig config = NormalRaceConfig();
+            config.UpOption = EnumOption.OPTION_SETUP;
+            config.SetupRACE_RA = true;
+            config.Store();
+            WriteFile("RACE", "20261212090000RA.txt", TestDb.RaceRecord("7", "20261212", "11", "有馬記念"));
+            Func<long> races = () => Convert.ToInt64(TestDb.Scalar(config, "select count(*) from N_RACE"));
+
+            Assert.False(ECoreStatus.BErrorFlg, string.Join("\n", Run(config)));
+            Assert.Equal(1L, races());
+            Assert.Equal("1 / 1", ECoreStatus.FileNow + " / " + ECoreStatus.FileAll);
+
+            // 取得済みファイルは読み飛ばす（取込開始日時を戻しても）
+            TestDb.Scalar(config, "delete from N_RACE");
+            config = ECoreConfig.Load(config.XmlPath);
+            config.SetFromTime("RACE", "19000101000000");
+            config.Store();
+            WriteFile("RACE", "20261212100000RA.txt", TestDb.RaceRecord("7", "20261212", "12", "別のレース"));
+            Run(config);
+            Assert.Equal("12", TestDb.Scalar(config, "select RaceNum from N_RACE"));
+            Assert.Equal("20261212090000RA.txt,20261212100000RA.txt", ECoreConfig.Load(config.XmlPath).GetFileName("RACE"));
+
+            // 初期化実施の後は全ファイルを読む
+            config = ECoreConfig.Load(config.XmlPath);
+            config.SetFromTime("RACE", "19000101000000");
+            config.InitFileName();
+            config.Store();
+            Run(config);
+            Assert.Equal(2L, races());
+        }
+
+        [Fact]
+        public void ATimeSeriesImportStoresTheRaceDayAsItsFromTime()
+        {
+            ECoreConfig config = NormalRaceConfig();
+            config.NormalRACE_RA = false;
+            config.Jikei0B41_O1 = true;
+            config.Store();
+            WriteFile("YSCH", "20261201000000YS.txt", TestDb.Record(382, 0, "YS", 2, "2", 3, "20261201", 11, "2026", 15, "1213", 19, "05", 21, "05", 23, "04"));
+            WriteFile("0B41", "20261213150000_20261213.txt", TestDb.Record(962, 0, "O1", 2, "1", 3, "20261213", 11, "2026", 15, "1213", 19, "05", 21, "05", 23, "04", 25, "11", 27, "12131500", 35, "00"));
+
+            string[] msgs = Run(config);
+
+            Assert.False(ECoreStatus.BErrorFlg, string.Join("\n", msgs));
+            Assert.Equal(1L, Convert.ToInt64(TestDb.Scalar(config, "select count(*) from N_JODDS_TANPUKUWAKU_HEAD")));
+            Assert.Equal("20261213", ECoreConfig.Load(config.XmlPath).GetFromTime("0B41"));
+        }
+
+        [Fact]
         public void AJvLinkErrorStopsTheKindWithItsMessageAndCommitsNothing()
         {
             ECoreConfig config = NormalRaceConfig();

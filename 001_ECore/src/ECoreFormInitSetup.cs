@@ -1,11 +1,13 @@
 using System;
 using System.Windows.Forms;
+using ECore.Ctrl;
 using ECore.Util;
 
 namespace ECore
 {
 	/// <summary>
 	/// セットアップ用ファイル名初期化ダイアログ。ファイル名を消して設定ファイルを自ら保存する。
+	/// 他プロセスが保存した設定ファイルは上書きしない（MSG713）。
 	/// </summary>
 	public class ECoreFormInitSetup : Form
 	{
@@ -23,7 +25,7 @@ namespace ECore
 			{
 				// 取得済みファイル名を初期化して保存
 				this.config.InitFileName();
-				this.config.Store();
+				ECoreMainLogic.StoreConfig(this.config);
 				MessageBox.Show("セットアップ用ファイル名を初期化しました。", "初期化", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				this.Close();
 			}

@@ -455,6 +455,10 @@ namespace ECore
                 db = ECoreGetConnection.Create(ref this.config);
                 db.Open();
 
+                // PostgreSQLは小文字の表名、MySQL/MariaDBは接続中のデータベース（スキーマ）に限る
+                if (this.config.DbType == EnumDbType.DB_TYPE_POSGRE) restrictions[2] = node_tag.ToLower();
+                if (this.config.DbType == EnumDbType.DB_TYPE_MYSQL || this.config.DbType == EnumDbType.DB_TYPE_MARIADB) restrictions[1] = db.Database;
+
                 rst = db.GetSchema("Columns", restrictions);
 
                 dsDataSet.DataSource = rst;

@@ -160,10 +160,13 @@ namespace ECore.Ctrl
                 jv.JVClose();
                 throw JvError(ret);
             }
+            ECoreStatus.FileNow = 0;
             ECoreStatus.FileAll = readCount;
             ECoreStatus.DownAll = downloadCount;
 
+            // セットアップは取得済みファイル（前回までのファイル名）を読み飛ばし、今回の分を加えて保存する
             List<string> files = new List<string>();
+            if (mode == EnumMode.MODE_SETUP) files.AddRange(config.GetFileName(kind).Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
             if (!Import(kind, recIds, EnumUpdate.UPDATE_NORML, false, files)) return false;
 
             config.SetFromTime(kind, lastTime);
@@ -190,6 +193,8 @@ namespace ECore.Ctrl
             }
             ECoreStatus.Mode = mode;
             ECoreStatus.DataKind = kind;
+            ECoreStatus.FileNow = 0;
+            ECoreStatus.FileAll = 0;
             EnumUpdate upMode = isJikei ? EnumUpdate.UPDATE_NORML : EnumUpdate.UPDATE_QUICK;
             foreach (string key in keys)
             {
@@ -204,10 +209,11 @@ namespace ECore.Ctrl
                     jv.JVClose();
                     throw JvError(ret);
                 }
+                ECoreStatus.FileAll += jv.JVStatus();
                 if (!Import(kind, recIds, upMode, isJikei, new List<string>())) return false;
                 if (isJikei)
                 {
-                    config.SetFromTime(kind, key + "000000");
+                    config.SetFromTime(kind, key);
                     StoreConfig();
                 }
             }
@@ -216,6 +222,7 @@ namespace ECore.Ctrl
 
         /// <summary>
         /// 開いたデータを1件ずつ読み、必要なレコードをDBに入れる。1データ種別で1トランザクション。
+        /// filesにあるファイルは読み飛ばし、読み終えたファイルをfilesに加える。
         /// </summary>
         private bool Import(string kind, ArrayList recIds, EnumUpdate upMode, bool isJikei, List<string> files)
         {
@@ -246,7 +253,11 @@ namespace ECore.Ctrl
                     {
                         ECoreBuffer.castBuffer();
                         string recId = ECoreBuffer.GetId();
-                        if (recIds.Contains(recId))
+                        if (files.Contains(fileName))
+                        {
+                            jv.JVSkip();
+                        }
+                        else if (recIds.Contains(recId))
                         {
                             UPDATE_RECORD rec = divide.SetData(recId, isJikei);
                             ECoreStatus.RecParent += rec.getParentRec();
@@ -264,7 +275,7 @@ namespace ECore.Ctrl
                     {
                         // ファイル切り替わり
                         ECoreStatus.FileNow++;
-                        files.Add(fileName);
+                        if (!files.Contains(fileName)) files.Add(fileName);
                     }
                     else if (ret == 0)
                     {
@@ -300,10 +311,15 @@ namespace ECore.Ctrl
             }
         }
 
+        private void StoreConfig()
+        {
+            StoreConfig(config);
+        }
+
         /// <summary>
         /// 設定の保存。他プロセスが保存していれば保存しない（ER713）。
         /// </summary>
-        private void StoreConfig()
+        internal static void StoreConfig(ECoreConfig config)
         {
             ECoreConfig onFile = ECoreConfig.Load(config.XmlPath);
             if (!onFile.StoreTime.Equals(config.StoreTime))
