@@ -174,7 +174,7 @@ namespace ECore.Ctrl
             {
                 config.SetFileName(kind, string.Join(",", files.ToArray()));
             }
-            StoreConfig();
+            StoreConfig(config);
             return true;
         }
 
@@ -214,7 +214,7 @@ namespace ECore.Ctrl
                 if (isJikei)
                 {
                     config.SetFromTime(kind, key);
-                    StoreConfig();
+                    StoreConfig(config);
                 }
             }
             return true;
@@ -309,11 +309,6 @@ namespace ECore.Ctrl
                 if (divide != null) divide.Close();
                 jv.JVClose();
             }
-        }
-
-        private void StoreConfig()
-        {
-            StoreConfig(config);
         }
 
         /// <summary>
