@@ -1,6 +1,7 @@
 using System;
 using System.Data.Common;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using ECore.Ado;
 using ECore.Code;
 using ECore.Struct;
@@ -116,6 +117,28 @@ namespace ECore.Tests
                 UMA none = new UMA();
                 Assert.Empty(ado.SelectUMA(ref none, true));
             }
+        }
+
+        [Fact]
+        public void AnAdoLeftToTheFinalizerLeavesTheCallersConnectionOpen()
+        {
+            ECoreConfig config = TestDb.NewSqlite();
+            Import(config, EnumUpdate.UPDATE_NORML, EnumMode.MODE_NORMAL, TestDb.RaceRecord("7", "20261212", "11", "有馬記念"));
+            DbConnection cn = TestDb.Open(config);
+            Assert.Single(ReadRacesWithoutDispose(cn, config));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+
+            Assert.Equal(System.Data.ConnectionState.Open, cn.State);
+            Assert.Single(ReadRacesWithoutDispose(cn, config));
+            cn.Close();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static RACE[] ReadRacesWithoutDispose(DbConnection cn, ECoreConfig config)
+        {
+            RACE all = new RACE();
+            return new ECoreAdo(ref cn, ref config).SelectRACE(ref all, true);
         }
 
         [Fact]

@@ -61,7 +61,7 @@ namespace ECore.Ado
       // calls from running the cleanup twice.
       lock (this)
       {
-        if (!this.disposed)
+        if (!this.disposed && disposing)
         {
           if (this.lcon != null)
           {
