@@ -163,7 +163,7 @@ namespace ECore.Ado
                 for (int i = 0; i < origParams.Count; i++)
                 {
                     DbParameter p = origParams[i];
-                    row[i] = p.Value == null || Convert.IsDBNull(p.Value) ? "" : Convert.ToString(p.Value);
+                    row[i] = p.Value == null || Convert.IsDBNull(p.Value) ? null : Convert.ToString(p.Value);
                 }
                 rows.Add(row);
                 rowCount++;
@@ -356,7 +356,7 @@ namespace ECore.Ado
                 DataRow dr = dt.NewRow();
                 for (int c = 0; c < cols.Length; c++)
                 {
-                    dr[c] = row[c] ?? "";
+                    dr[c] = row[c] != null ? (object)row[c] : DBNull.Value;
                 }
                 dt.Rows.Add(dr);
             }
