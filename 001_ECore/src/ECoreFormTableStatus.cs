@@ -167,6 +167,14 @@ namespace ECore
             finally
             {
                 ResumeDrawing(dbStatus);
+                try
+                {
+                    if (objConnection != null)
+                        objConnection.Close();
+                }
+                catch (Exception)
+                {
+                }
                 if (completedNormally)
                     lblDbInitStatus.Text = "情報取得が完了しました。";
                 else if (stopFlg)
