@@ -352,9 +352,9 @@ namespace ECore.Sql
             //カレントレコード
             strRecIDCur = recId;
 
-            // The importer is re-selected only when the type changes. An unknown ID leaves the
-            // previous importer in place, and on the first call that importer is null.
-            if (strRecIDOld != strRecIDCur)
+            // The importer is re-selected when the type changes, and always for O1/O2. An unknown
+            // ID leaves no importer selected, so the insert fails.
+            if (strRecIDOld != strRecIDCur || strRecIDCur == "O1" || strRecIDCur == "O2")
             {
                 switch (strRecIDCur)
                 {
@@ -375,9 +375,8 @@ namespace ECore.Sql
                     case "HY": importBase = importHY; break;
                     case "JC": importBase = importJC; break;
                     case "KS": importBase = importKS; break;
-                    // The same O1 ID maps to a different importer depending on isJikei. A switch
-                    // in isJikei alone, with the same ID, does not re-select because of the check
-                    // above.
+                    // The same O1 ID maps to a different importer depending on isJikei, so these
+                    // IDs are re-selected on every call by the check above.
                     case "O1": if(isJikei) importBase = importJ1; else importBase = importO1; break;
                     case "O2": if(isJikei) importBase = importJ2; else importBase = importO2; break;
                     case "O3": importBase = importO3; break;
@@ -398,6 +397,7 @@ namespace ECore.Sql
                     case "WF": importBase = importWF; break;
                     case "JG": importBase = importJG; break;
                     case "WC": importBase = importWC; break;
+                    default: importBase = null; break;
                 }
             }
 
