@@ -249,8 +249,8 @@ namespace ECore.Sql
         //---------------------------------------------------
         public int AddParent(ref ODDS_SANREN_HEAD info, EnumUpdate upMode)
         {
-            // Returns how many tables were written, from 0 to 2. A stored row that is equally new
-            // or newer counts as 0.
+            // Returns how many tables were written, from 0 to 2. A stored row with a later
+            // creation date counts as 0.
             EnumIsExist isExist;
             //SQL実行
             int iRes = 0;	// 処理件数
@@ -425,8 +425,8 @@ namespace ECore.Sql
         //---------------------------------------------------
         private EnumIsExist CheckExistParent(ref ODDS_SANREN_HEAD info, ref DbCommand cmd)
         {
-            // Only the creation date is compared here, not the announce time, so a newer
-            // announcement with the same date yields EXIST_NEW. A NULL or missing scalar means no
+            // Only the creation date is compared here, not the announce time, so a stored row
+            // with the same date yields EXIST_OLD and is rewritten. A NULL or missing scalar means no
             // row exists.
             EnumIsExist isExist = EnumIsExist.NOT_EXIST;
             string tmpDateTime = null;
@@ -451,7 +451,7 @@ namespace ECore.Sql
             else
             {
                 tmpDateTime = Convert.ToString(readVal);
-                if (string.Compare(info.MakeDate, tmpDateTime) > 0) {
+                if (string.Compare(info.MakeDate, tmpDateTime) >= 0) {
                     isExist = EnumIsExist.EXIST_OLD;
                 }
                 else {
@@ -486,7 +486,7 @@ namespace ECore.Sql
             else
             {
                 tmpDateTime = Convert.ToString(readVal);
-                if (string.Compare(info.MakeDate, tmpDateTime) > 0) {
+                if (string.Compare(info.MakeDate, tmpDateTime) >= 0) {
                     isExist = EnumIsExist.EXIST_OLD;
                 }
                 else {
