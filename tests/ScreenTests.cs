@@ -43,6 +43,12 @@ namespace ECore.Tests
             Assert.Equal("秘密pass", loaded.Password);
             Assert.Equal(EnumDbType.DB_TYPE_POSGRE, loaded.DbType);
             Assert.Contains("Database=everydb;", loaded.ConnectString);
+
+            // A store that fails while writing keeps the plain values in memory and the file as it was.
+            config.Server = "\uD800";
+            Assert.Throws<ECoreException>(() => config.Store());
+            Assert.Equal("秘密pass", config.Password);
+            Assert.Equal("秘密pass", ECoreConfig.Load(config.XmlPath).Password);
         }
 
         [Theory]

@@ -1379,6 +1379,11 @@ namespace ECore.Util
 
             ECoreConfig inst = this;
 
+            //暗号化前の値を保持する
+            string plainPassword = inst.Password;
+            string plainConnectString = inst.ConnectString;
+            string plainConnectStringDb = inst.pConnectStringDb;
+
             try
             {
                 //保存時刻を更新する
@@ -1394,10 +1399,20 @@ namespace ECore.Util
                 //設定ファイルバージョン
                 inst.CoreVersion = "01.00.00";
 
-                //XmlSerializerシリアライズ先ファイル設定
-                fs = new FileStream(XmlPath, FileMode.Create);
+                //XmlSerializerシリアライズ先ファイル設定（一時ファイルに書き込んでから置き換える）
+                string tmpPath = XmlPath + ".tmp";
+                fs = new FileStream(tmpPath, FileMode.Create);
                 //XmlSerializerシリアライズ
                 serializer.Serialize(fs, inst);
+                fs.Close();
+                if (File.Exists(XmlPath))
+                {
+                    File.Replace(tmpPath, XmlPath, null);
+                }
+                else
+                {
+                    File.Move(tmpPath, XmlPath);
+                }
 
                 //パスワード・ConnectString復号化
                 inst.Password = Decrypt(inst.Password);
@@ -1409,6 +1424,9 @@ namespace ECore.Util
             {
                 // Any failure, including in the encrypt step, is rethrown as ER702 with the inner
                 // message appended.
+                inst.Password = plainPassword;
+                inst.ConnectString = plainConnectString;
+                inst.ConnectStringDb = plainConnectStringDb;
                 throw new ECoreException("設定ファイルの保存に失敗しました。"
                                          + excp.Message, EnumError.ER702);
             }
