@@ -77,6 +77,32 @@ namespace ECore.Tests
         }
 
         /// <summary>
+        /// Real-time odds without bulk insert (ODBC): a later announcement with the same creation
+        /// date replaces the stored one.
+        /// </summary>
+        [Fact]
+        public void ALaterOddsAnnouncementOfTheSameDayReplacesTheStoredOne()
+        {
+            ECoreConfig config = TestDb.NewServer(EnumDbType.DB_TYPE_ODBC);
+            string[] ids = "O1 O2 O3 O4 O5 O6".Split(' ');
+            byte[][] first = ids.Select(id => Pattern(id, 1)).ToArray();
+            byte[][] later = first.Select(rec => (byte[])rec.Clone()).ToArray();
+            foreach (byte[] rec in later) Encoding.ASCII.GetBytes("99999999").CopyTo(rec, 27);
+            ImportTests.Import(config, EnumUpdate.UPDATE_QUICK, EnumMode.MODE_QUICK, first);
+            ImportTests.Import(config, EnumUpdate.UPDATE_QUICK, EnumMode.MODE_QUICK, later);
+
+            DbConnection cn = TestDb.Open(config);
+            try
+            {
+                Assert.Empty(ids.SelectMany((id, i) => Compare(config, id, later[i], r => CompareRow(cn, r, EnumUpdate.UPDATE_QUICK))));
+            }
+            finally
+            {
+                cn.Close();
+            }
+        }
+
+        /// <summary>
         /// What the import stored comes back through ECoreAdo's Select for its struct: the
         /// accumulated (N_) tables, the real-time-only (S_) tables and the time-series odds.
         /// </summary>

@@ -580,8 +580,8 @@ namespace ECore.Sql
 		/// val[0]=String /* MakeDate    */;
 		/// ■戻り値
 		/// NOT_EXIST = DBに対象のレースが存在しない。
-		/// EXIST_OLD = DBのデータがファイルより古い。
-		/// EXIST_NEW = DBのデータがファイルと同じか新しい。
+		/// EXIST_OLD = DBのデータがファイルと同じか古い。
+		/// EXIST_NEW = DBのデータがファイルより新しい。
 		/// </remarks>
 		private EnumIsExist CheckExistParent(ref ODDS_TANPUKUWAKU_HEAD info, ref DbCommand cmd)
 		{
@@ -611,7 +611,7 @@ namespace ECore.Sql
 				defMakeDate = Convert.ToString(objRead);
 				// As with CheckUpdateNeed, this string comparison assumes MakeDate values of equal
 				// width made of digits.
-				if (String.Compare(info.MakeDate, defMakeDate) > 0) {
+				if (String.Compare(info.MakeDate, defMakeDate) >= 0) {
 					// ファイルの日付のほうが新しい場合
 					flgRet = EnumIsExist.EXIST_OLD;
 				} else {
@@ -638,8 +638,8 @@ namespace ECore.Sql
 		/// val[0]=String /* MakeDate    */;
 		/// ■戻り値
 		/// NOT_EXIST = DBに対象のレースが存在しない。
-		/// EXIST_OLD = DBのデータがファイルより古い。
-		/// EXIST_NEW = DBのデータがファイルと同じか新しい。
+		/// EXIST_OLD = DBのデータがファイルと同じか古い。
+		/// EXIST_NEW = DBのデータがファイルより新しい。
 		/// </remarks>
 		private EnumIsExist CheckExistChild1(ref ODDS_TANPUKU info, ref DbCommand cmd)
 		{
@@ -665,7 +665,7 @@ namespace ECore.Sql
 				flgRet = EnumIsExist.NOT_EXIST;
 			} else {
 				defMakeDate = Convert.ToString(objRead);
-				if (String.Compare(info.MakeDate, defMakeDate) > 0) {
+				if (String.Compare(info.MakeDate, defMakeDate) >= 0) {
 					// ファイルの日付のほうが新しい場合
 					flgRet = EnumIsExist.EXIST_OLD;
 				} else {
@@ -693,8 +693,8 @@ namespace ECore.Sql
 		/// val[0]=String /* MakeDate    */;
 		/// ■戻り値
 		/// NOT_EXIST = DBに対象のレースが存在しない。
-		/// EXIST_OLD = DBのデータがファイルより古い。
-		/// EXIST_NEW = DBのデータがファイルと同じか新しい。
+		/// EXIST_OLD = DBのデータがファイルと同じか古い。
+		/// EXIST_NEW = DBのデータがファイルより新しい。
 		/// </remarks>
 		private EnumIsExist CheckExistChild2(ref ODDS_WAKU info, ref DbCommand cmd)
 		{
@@ -720,7 +720,7 @@ namespace ECore.Sql
 				flgRet = EnumIsExist.NOT_EXIST;
 			} else {
 				defMakeDate = Convert.ToString(objRead);
-				if (String.Compare(info.MakeDate, defMakeDate) > 0) {
+				if (String.Compare(info.MakeDate, defMakeDate) >= 0) {
 					// ファイルの日付のほうが新しい場合
 					flgRet = EnumIsExist.EXIST_OLD;
 				} else {

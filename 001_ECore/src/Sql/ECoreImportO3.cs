@@ -482,7 +482,7 @@ namespace ECore.Sql
             else
             {
                 MakeDate = Convert.ToString(tMakeDate);
-                if (String.Compare(info.MakeDate, MakeDate) > 0)
+                if (String.Compare(info.MakeDate, MakeDate) >= 0)
                 {
                     result = ECore.Code.EnumIsExist.EXIST_OLD;
                 }
@@ -528,7 +528,7 @@ namespace ECore.Sql
             else
             {
                 MakeDate = Convert.ToString(tMakeDate);
-                if (String.Compare(info.MakeDate, MakeDate) > 0)
+                if (String.Compare(info.MakeDate, MakeDate) >= 0)
                 {
                     result = ECore.Code.EnumIsExist.EXIST_OLD;
                 }

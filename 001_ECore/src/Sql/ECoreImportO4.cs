@@ -361,7 +361,7 @@ namespace ECore.Sql
                 // 馬単オッズ情報テーブルにデータが存在するかどうか
                 isExist = CheckExistParent(ref info, ref cmdP00_SEL_N);
                 // EXIST_NEW falls through with no write and no count. A stored row whose make date
-                // is equal or later is left as it is.
+                // is later is left as it is.
                 if (isExist.Equals(EnumIsExist.NOT_EXIST))
                 {
                     // 馬単オッズ情報テーブルにデータが存在しない
@@ -570,7 +570,7 @@ namespace ECore.Sql
                 buff = Convert.ToString(read);
 
                 // 新規データか既存データか判定
-                if (string.Compare(info.MakeDate, buff) > 0)
+                if (string.Compare(info.MakeDate, buff) >= 0)
                 {
                     ret = EnumIsExist.EXIST_OLD;
                 }
@@ -624,7 +624,7 @@ namespace ECore.Sql
                 buff = Convert.ToString(read);
 
                 // 新規データか既存データか判定
-                if (string.Compare(info.MakeDate, buff) > 0)
+                if (string.Compare(info.MakeDate, buff) >= 0)
                 {
                     ret = EnumIsExist.EXIST_OLD;
                 }

@@ -438,7 +438,7 @@ namespace ECore.Sql
             else
             {
                 intMakeDate = Convert.ToString(chk);
-                if (string.Compare(info.MakeDate, intMakeDate) > 0)
+                if (string.Compare(info.MakeDate, intMakeDate) >= 0)
                 {
                     ret = EnumIsExist.EXIST_OLD;
                 }
@@ -480,7 +480,7 @@ namespace ECore.Sql
             else
             {
                 intMakeDate = Convert.ToString(chk);
-                if (string.Compare(info.MakeDate, intMakeDate) > 0)
+                if (string.Compare(info.MakeDate, intMakeDate) >= 0)
                 {
                     ret = EnumIsExist.EXIST_OLD;
                 }
