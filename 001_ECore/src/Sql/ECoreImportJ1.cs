@@ -583,7 +583,7 @@ namespace ECore.Sql
                 var isPrepare = (cmd.Parameters.Count == 0);
                 _fillIdx = 0;
                 SetInfoParentKey(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -638,7 +638,7 @@ namespace ECore.Sql
                 var isPrepare = (cmd.Parameters.Count == 0);
                 _fillIdx = 0;
                 SetInfoChildKey1(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -689,7 +689,7 @@ namespace ECore.Sql
                 var isPrepare = (cmd.Parameters.Count == 0);
                 _fillIdx = 0;
                 SetInfoChildKey2(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -737,7 +737,7 @@ namespace ECore.Sql
                 var isPrepare = (cmd.Parameters.Count == 0);
                 _fillIdx = 0;
                 SetInfoParent(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -753,7 +753,6 @@ namespace ECore.Sql
             //実行
             if (cmd.ExecuteNonQuery() != 1)
             {
-                //#^#^ネットワークエラー中断の修正
                 throw new ECoreException("JODDS_TANPUKUWAKU_HEADデータのInsertに失敗しました。", EnumError.ER705);
             }
         }
@@ -770,7 +769,7 @@ namespace ECore.Sql
                 var isPrepare = (cmd.Parameters.Count == 0);
                 _fillIdx = 0;
                 SetInfoChild1(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -786,7 +785,6 @@ namespace ECore.Sql
             //実行
             if (cmd.ExecuteNonQuery() != 1)
             {
-                //#^#^ネットワークエラー中断の修正
                 throw new ECoreException("JODDS_TANPUKUデータのInsertに失敗しました。", EnumError.ER705);
             }
         }
@@ -803,7 +801,7 @@ namespace ECore.Sql
                 var isPrepare = (cmd.Parameters.Count == 0);
                 _fillIdx = 0;
                 SetInfoChild2(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -819,7 +817,6 @@ namespace ECore.Sql
             //実行
             if (cmd.ExecuteNonQuery() != 1)
             {
-                //#^#^ネットワークエラー中断の修正
                 throw new ECoreException("JODDS_WAKUデータのInsertに失敗しました。", EnumError.ER705);
             }
         }
@@ -837,7 +834,7 @@ namespace ECore.Sql
                 _fillIdx = 0;
                 //Parameters
                 SetInfoParentKey(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -855,7 +852,6 @@ namespace ECore.Sql
             if (cmd.ExecuteNonQuery() != 1)
             {
                 //データの削除に失敗しました
-                //#^#^ネットワークエラー中断の修正
                 throw new ECoreException("JODDS_TANPUKUWAKU_HEADデータの削除に失敗しました。", EnumError.ER706);
             }
 
@@ -874,7 +870,7 @@ namespace ECore.Sql
                 _fillIdx = 0;
                 //Parameters
                 SetInfoChildKey1(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -892,7 +888,6 @@ namespace ECore.Sql
             if (cmd.ExecuteNonQuery() != 1)
             {
                 //データの削除に失敗しました
-                //#^#^ネットワークエラー中断の修正
                 throw new ECoreException("JODDS_TANPUKUデータの削除に失敗しました。", EnumError.ER706);
             }
         }
@@ -910,7 +905,7 @@ namespace ECore.Sql
                 _fillIdx = 0;
                 //Parameters
                 SetInfoChildKey2(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -928,7 +923,6 @@ namespace ECore.Sql
             if (cmd.ExecuteNonQuery() != 1)
             {
                 //データの削除に失敗しました
-                //#^#^ネットワークエラー中断の修正
                 throw new ECoreException("JODDS_WAKUデータの削除に失敗しました。", EnumError.ER706);
             }
         }
@@ -946,7 +940,7 @@ namespace ECore.Sql
                 var isPrepare = (cmd.Parameters.Count == 0);
                 _fillIdx = 0;
                 SetInfoParent(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -970,7 +964,6 @@ namespace ECore.Sql
             // here means the key changed or the row disappeared in between, and it raises ER714.
             if (cmd.ExecuteNonQuery() != 1)
             {
-                //#^#^ネットワークエラー中断の修正
                 throw new ECoreException("JODDS_TANPUKUWAKU_HEADデータのUpdateに失敗しました。", EnumError.ER714);
             }
         }
@@ -988,7 +981,7 @@ namespace ECore.Sql
                 var isPrepare = (cmd.Parameters.Count == 0);
                 _fillIdx = 0;
                 SetInfoChild1(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -1007,7 +1000,6 @@ namespace ECore.Sql
 
             if (cmd.ExecuteNonQuery() != 1)
             {
-                //#^#^ネットワークエラー中断の修正
                 throw new ECoreException("JODDS_TANPUKUデータのUpdateに失敗しました。", EnumError.ER714);
             }
         }
@@ -1025,7 +1017,7 @@ namespace ECore.Sql
                 var isPrepare = (cmd.Parameters.Count == 0);
                 _fillIdx = 0;
                 SetInfoChild2(ref cmd, ref info);
-                //初回のみ #^#^Issue-44
+                //初回のみ
                 if (isPrepare)
                 {
                     cmd.Prepare();
@@ -1044,7 +1036,6 @@ namespace ECore.Sql
 
             if (cmd.ExecuteNonQuery() != 1)
             {
-                //#^#^ネットワークエラー中断の修正
                 throw new ECoreException("JODDS_WAKUデータのUpdateに失敗しました。", EnumError.ER714);
             }
         }
