@@ -9,16 +9,16 @@ namespace ECore.Ado
 {
     public partial class ECoreAdo : IDisposable
     {
-        #region ボロボロテーブル１パラ抽出（配列）
+        #region 馬体重テーブル１パラ抽出（配列）
 
         /// <summary>
-        /// 抽出条件でボロボロテーブルの抽出をおこない１レコードづつ返します。（配列）
+        /// 抽出条件で馬体重テーブルの抽出をおこない１レコードづつ返します。（配列）
         /// </summary>
-        /// <param name="param">ボロボロテーブルデータ</param>
+        /// <param name="param">馬体重テーブルデータ</param>
         /// <param name="start">抽出開始位置</param>
         /// <param name="cnt">抽出数</param>
         /// <param name="isAsc">昇順・降順の切り替え</param>
-        /// <returns>（King_Jyd）ボロボロテーブルデータ</returns>
+        /// <returns>（King_Jyd）馬体重テーブルデータ</returns>
         public BATAIJYU[] SelectBATAIJYU(ref BATAIJYU param, int start, int cnt, bool isAsc)
         {
             // Returns at most cnt rows, skipping the first start rows of the ordered result. When
