@@ -108,7 +108,7 @@ namespace ECore.Ctrl
                 string[] jikeiKinds = config.GetJikeiKind();
                 if (jikeiKinds.Length > 0)
                 {
-                    if (!Stored(EnumMode.MODE_SCHEDULE, "YSCH", (int)EnumOption.OPTION_NORMAL)) return;
+                    if (!Stored(EnumMode.MODE_SCHEDULE, ECoreDataKind.Data_YSCH, (int)EnumOption.OPTION_NORMAL)) return;
                     foreach (string kind in jikeiKinds)
                     {
                         THISWEEK[] days = ECoreYsAdo.getJikei(ref config, config.GetFromTime(kind));
@@ -122,7 +122,7 @@ namespace ECore.Ctrl
                 string[] quickKinds = config.GetQuickKind();
                 if (quickKinds.Length > 0)
                 {
-                    if (!Stored(EnumMode.MODE_SCHEDULE, "YSCH", (int)EnumOption.OPTION_NORMAL)) return;
+                    if (!Stored(EnumMode.MODE_SCHEDULE, ECoreDataKind.Data_YSCH, (int)EnumOption.OPTION_NORMAL)) return;
                     new ECoreAdoCtrl(ref config).InitQuickTables();
                     THISWEEK[] days = ECoreYsAdo.getThisweek(ref config);
                     foreach (string kind in quickKinds)
